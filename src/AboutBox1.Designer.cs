@@ -42,7 +42,7 @@ namespace Aboutbox
             // 
             // cmdOK
             // 
-            this.cmdOK.Location = new System.Drawing.Point(197, 56);
+            this.cmdOK.Location = new System.Drawing.Point(333, 56);
             this.cmdOK.Name = "cmdOK";
             this.cmdOK.Size = new System.Drawing.Size(75, 23);
             this.cmdOK.TabIndex = 1;
@@ -55,7 +55,7 @@ namespace Aboutbox
             this.AcceptButton = this.cmdOK;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(284, 91);
+            this.ClientSize = new System.Drawing.Size(420, 91);
             this.Controls.Add(this.lblProduct);
             this.Controls.Add(this.cmdOK);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
