@@ -129,10 +129,17 @@ namespace Project_LUT
 			to = System.Text.Encoding.Unicode.GetBytes(NL.ToString());
 			msExpFile.Write(to, 0, to.Length);
 
-			// File.Create overwrites any existing file with the same name.
-			fsExport = File.Create(fileName);
-			msExpFile.WriteTo(fsExport);
-			fsExport.Close();
+			try
+			{
+				// File.Create overwrites any existing file with the same name.
+				fsExport = File.Create(fileName);
+				msExpFile.WriteTo(fsExport);
+				fsExport.Close();
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show("Error: " + ex.Message, "Error");
+			}
 		}
 
 		private void CreateGraph( ZedGraphControl zgc )

@@ -103,6 +103,16 @@ public class LutTests
 			form.GetType().GetField( "DestinationPath", BindingFlags.Instance | BindingFlags.NonPublic ).SetValue( form, folder );
 			Field<TextBox>( form, "txtFilenameExport" ).Text = "table";
 			Click( form, "cmdExport_Click" );
+
+			// A folder that cannot be written shows the "Error" box and the program goes on.
+			string shown = null;
+			Timer timer = new Timer { Interval = 100 };
+			timer.Tick += ( s, e ) => { foreach(Form box in Application.OpenForms.Cast<Form>().Where( f => f.Text == "Error" ).ToList()) { shown = box.Text; box.Close(); } };
+			timer.Start();
+			form.GetType().GetField( "DestinationPath", BindingFlags.Instance | BindingFlags.NonPublic ).SetValue( form, Path.Combine( folder, "missing" ) );
+			Click( form, "cmdExport_Click" );
+			timer.Dispose();
+			Assert.Equal( "Error", shown );
 		}
 		string text = File.ReadAllText( Path.Combine( folder, "table.txt" ), System.Text.Encoding.Unicode );
 		Directory.Delete( folder, true );
