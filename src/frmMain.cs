@@ -153,15 +153,15 @@ namespace Project_LUT
 			GraphPane myPane = zgc.GraphPane = new GraphPane( panelRect, "", "Input", "Output");
 			PointPairList spl1 = new PointPairList();
 			PointPairList breakline = new PointPairList();
-			PointPairList upperpoint = new PointPairList();
 			PointPairList lowerpoint = new PointPairList();
+			PointPairList upperpoint = new PointPairList();
 
 			if(!cbInverseMode.Checked)
 			{
 				breakline.Add( 0.0, 0.0 );
 				breakline.Add( 1.0, 1.0 );
-				upperpoint.Add( p0x, p0y );
-				lowerpoint.Add( p1x ,p1y );
+				lowerpoint.Add( p0x, p0y );
+				upperpoint.Add( p1x ,p1y );
 			}
 			else
 			{
@@ -169,8 +169,8 @@ namespace Project_LUT
 				// the inverted curve.
 				breakline.Add( 1.0, 0.0 );
 				breakline.Add( 0.0, 1.0 );
-				upperpoint.Add( 1 - p0x, p0y );
-				lowerpoint.Add( 1 - p1x ,p1y );
+				lowerpoint.Add( 1 - p0x, p0y );
+				upperpoint.Add( 1 - p1x ,p1y );
 			}
 			uint i = 0;
 			double f;
@@ -239,12 +239,12 @@ namespace Project_LUT
 
 			LineItem myCurve2;
 			myCurve2 = myPane.AddCurve( "",
-				upperpoint, Color.Green, SymbolType.Diamond );
+				lowerpoint, Color.Green, SymbolType.Diamond );
 			myCurve2.Symbol.Size = 12.0f;
 
 			LineItem myCurve3;
 			myCurve3 = myPane.AddCurve( "",
-				lowerpoint, Color.DarkGreen, SymbolType.Diamond );
+				upperpoint, Color.DarkGreen, SymbolType.Diamond );
 			myCurve3.Symbol.Size = 12.0f;
 
 			// Calculate the Axis Scale Ranges
@@ -267,7 +267,6 @@ namespace Project_LUT
 					iDepth = depth;
 
 				// The upper text boxes feed p1 and m1, and the lower ones feed p0 and m0.
-				// CreateGraph plots p0 as the "upper" marker.
 				p1x = Convert.ToDouble(txtUPx.Text.ToString());
 				p1y = Convert.ToDouble(txtUPy.Text.ToString());
 				m1 = Convert.ToDouble(txtUPm.Text.ToString());
