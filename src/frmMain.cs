@@ -83,7 +83,7 @@ namespace Project_LUT
 			// it.
 			ExportPoints = new PointPairList();
 			msExpFile = new MemoryStream();
-			DestinationPath = System.Windows.Forms.Application.StartupPath.ToString();
+			DestinationPath = System.Windows.Forms.Application.StartupPath;
 			txtFolder.Text = DestinationPath;
 		}
 
@@ -98,7 +98,7 @@ namespace Project_LUT
 		{
 			// The name is built from the chosen folder, the user's filename and a fixed .txt
 			// extension.
-			string fileName = DestinationPath + "\\" + txtFilenameExport.Text.ToString() + ".txt";
+			string fileName = DestinationPath + "\\" + txtFilenameExport.Text + ".txt";
 			msExpFile = new MemoryStream();
 			System.Windows.Forms.Application.DoEvents();
 			byte[] to = new byte[20];
@@ -148,7 +148,7 @@ namespace Project_LUT
 			System.Drawing.RectangleF panelRect = zgc.GraphPane.Rect;
 			// Number of table entries for the chosen depth, 2^iDepth; a depth of 8 gives 256 steps
 			// per unit of input.
-			double depthCount = System.Math.Pow(2.0,(double)iDepth);
+			double depthCount = System.Math.Pow(2.0,iDepth);
 			// Assign it to a new GraphPane and copy the size
 			GraphPane myPane = zgc.GraphPane = new GraphPane( panelRect, "", "Input", "Output");
 			PointPairList spl1 = new PointPairList();
@@ -267,13 +267,13 @@ namespace Project_LUT
 					iDepth = depth;
 
 				// The upper text boxes feed p1 and m1, and the lower ones feed p0 and m0.
-				p1x = Convert.ToDouble(txtUPx.Text.ToString());
-				p1y = Convert.ToDouble(txtUPy.Text.ToString());
-				m1 = Convert.ToDouble(txtUPm.Text.ToString());
+				p1x = Convert.ToDouble(txtUPx.Text);
+				p1y = Convert.ToDouble(txtUPy.Text);
+				m1 = Convert.ToDouble(txtUPm.Text);
 
-				p0x = Convert.ToDouble(txtLPx.Text.ToString());
-				p0y = Convert.ToDouble(txtLPy.Text.ToString());
-				m0 = Convert.ToDouble(txtLPm.Text.ToString());
+				p0x = Convert.ToDouble(txtLPx.Text);
+				p0y = Convert.ToDouble(txtLPy.Text);
+				m0 = Convert.ToDouble(txtLPm.Text);
 			}
 			catch(Exception ex)
 			{
@@ -397,7 +397,7 @@ namespace Project_LUT
 		{
 			if(this.fBD_Export.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 			{
-				DestinationPath = this.fBD_Export.SelectedPath.ToString();
+				DestinationPath = this.fBD_Export.SelectedPath;
 				this.txtFolder.Text = DestinationPath;
 			}
 		}
