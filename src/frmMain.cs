@@ -103,7 +103,7 @@ namespace Project_LUT
 			System.Windows.Forms.Application.DoEvents();
 			byte[] to = new byte[20];
 
-			char NL = '\0';
+			char NUL = '\0';
 
 			ulong x = 0;
 			ulong y = 0;
@@ -126,7 +126,7 @@ namespace Project_LUT
 			}
 
 			// A single NUL character ends the written data.
-			to = System.Text.Encoding.Unicode.GetBytes(NL.ToString());
+			to = System.Text.Encoding.Unicode.GetBytes(NUL.ToString());
 			msExpFile.Write(to, 0, to.Length);
 
 			try
